@@ -14,19 +14,19 @@ namespace CatanHelper {
             InitializeComponent();
             this.harbor = harbor;
 
-            if(harbor.HarborType == LandConstants.Harbor.Brick) {
+            if(harbor.HarborType == Harbor.Brick) {
                 radioButton_brick.Checked = true;
             }
-            else if(harbor.HarborType == LandConstants.Harbor.Ore) {
+            else if(harbor.HarborType == Harbor.Ore) {
                 radioButton_ore.Checked = true;
             }
-            else if(harbor.HarborType == LandConstants.Harbor.Wheat) {
+            else if(harbor.HarborType == Harbor.Wheat) {
                 radioButton_wheat.Checked = true;
             }
-            else if(harbor.HarborType == LandConstants.Harbor.Wool) {
+            else if(harbor.HarborType == Harbor.Wool) {
                 radioButton_wool.Checked = true;
             }
-            else if(harbor.HarborType == LandConstants.Harbor.Wood) {
+            else if(harbor.HarborType == Harbor.Wood) {
                 radioButton_wood.Checked = true;
             }
             else // general
@@ -41,23 +41,23 @@ namespace CatanHelper {
         /// </summary>
         private void button1_Click(object sender, EventArgs e) {
             if(radioButton_brick.Checked) {
-                harbor.HarborType = LandConstants.Harbor.Brick;
+                harbor.HarborType = Harbor.Brick;
             }
             else if(radioButton_ore.Checked) {
-                harbor.HarborType = LandConstants.Harbor.Ore;
+                harbor.HarborType = Harbor.Ore;
             }
             else if(radioButton_wheat.Checked) {
-                harbor.HarborType = LandConstants.Harbor.Wheat;
+                harbor.HarborType = Harbor.Wheat;
             }
             else if(radioButton_wood.Checked) {
-                harbor.HarborType = LandConstants.Harbor.Wood;
+                harbor.HarborType = Harbor.Wood;
             }
             else if(radioButton_wool.Checked) {
-                harbor.HarborType = LandConstants.Harbor.Wool;
+                harbor.HarborType = Harbor.Wool;
             }
             else // general
             {
-                harbor.HarborType = LandConstants.Harbor.General;
+                harbor.HarborType = Harbor.General;
             }
 
             this.Close();

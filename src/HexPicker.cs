@@ -21,22 +21,22 @@ namespace CatanHelper {
             this.theHex = TheHex;
 
             // prep contents
-            if(theHex.Type == LandConstants.Terrain.Desert) {
+            if(theHex.Type == Terrain.Desert) {
                 radioButton_desert.Checked = true;
             }
-            else if(theHex.Type == LandConstants.Terrain.Fields) {
+            else if(theHex.Type == Terrain.Fields) {
                 radioButton_fields.Checked = true;
             }
-            else if(theHex.Type == LandConstants.Terrain.Forest) {
+            else if(theHex.Type == Terrain.Forest) {
                 radioButton_forest.Checked = true;
             }
-            else if(theHex.Type == LandConstants.Terrain.Hills) {
+            else if(theHex.Type == Terrain.Hills) {
                 radioButton_hills.Checked = true;
             }
-            else if(theHex.Type == LandConstants.Terrain.Mountains) {
+            else if(theHex.Type == Terrain.Mountains) {
                 radioButton_mountains.Checked = true;
             }
-            else if(theHex.Type == LandConstants.Terrain.Plains) {
+            else if(theHex.Type == Terrain.Plains) {
                 radioButton_plains.Checked = true;
             }
 
@@ -57,26 +57,26 @@ namespace CatanHelper {
             // Terrain is set after the probability so that a desert's 0 replaces whatever was just
             // parsed.
             if(radioButton_desert.Checked) {
-                theHex.Type = LandConstants.Terrain.Desert;
+                theHex.Type = Terrain.Desert;
                 theHex.Probability = 0; // Desert never has probability
             }
             else if(radioButton_fields.Checked) {
-                theHex.Type = LandConstants.Terrain.Fields;
+                theHex.Type = Terrain.Fields;
             }
             else if(radioButton_forest.Checked) {
-                theHex.Type = LandConstants.Terrain.Forest;
+                theHex.Type = Terrain.Forest;
             }
             else if(radioButton_hills.Checked) {
-                theHex.Type = LandConstants.Terrain.Hills;
+                theHex.Type = Terrain.Hills;
             }
             else if(radioButton_mountains.Checked) {
-                theHex.Type = LandConstants.Terrain.Mountains;
+                theHex.Type = Terrain.Mountains;
             }
             else if(radioButton_plains.Checked) {
-                theHex.Type = LandConstants.Terrain.Plains;
+                theHex.Type = Terrain.Plains;
             }
             else {
-                theHex.Type = LandConstants.Terrain.Water;
+                theHex.Type = Terrain.Water;
             }
 
             this.Close();

@@ -290,16 +290,16 @@ namespace CatanHelper.BoardLogic {
         }
 
         /// <summary>
-        /// Tiers by dice number: 5 to 8 gives 4, 4 or 10 gives 3, and anything else gives 2.
-        /// Example: a wheat harbor beside a fields hex numbered 9 scores 2, while beside a 6 it
-        /// scores 4.
+        /// Tiers by dice number: 5 to 9 gives 4, 4 or 10 gives 3, and anything else gives 2.
+        /// Example: a wheat harbor beside a fields hex numbered 9 or 6 scores 4, while beside a 3
+        /// it scores 2.
         /// </summary>
         private static int getHarborSynergyFavorability(WaterElement harbor, LandHex land) {
             if (CatanStrategizer.resourceConverter[land.Type] == harbor.HarborType) {
                 
                 if(land.Probability == 10 || land.Probability == 4) {
                     return ModerateHarborFavorability;
-                } else if(land.Probability >= 5 && land.Probability <= 8) {
+                } else if(land.Probability >= 5 && land.Probability <= 9) {
                     return GreatHarborFavorability;
                 } else {
                     return BadHarborFavorability;
