@@ -45,8 +45,6 @@ namespace CatanHelper {
             bestIntersection = new Coordinate(-1, -1, 0);
             this.initializeDrawingObjects();
 
-            InitializeComponent();
-
             BackColor = Color.CornflowerBlue;
 
             this.hexImages = new Dictionary<Terrain, Image>()
