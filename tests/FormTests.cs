@@ -15,8 +15,8 @@ namespace CatanHelper.Tests {
 
                     // The water shows at the corner; the middle cell is always land, so its centre is a
                     // tile or its number circle.
-                    Point centre = Centre(display, 3, 3);
                     Assert.Equal(Color.CornflowerBlue.ToArgb(), painted.GetPixel(2, 2).ToArgb());
+                    Point centre = Centre(display, 3, 3);
                     Assert.NotEqual(Color.CornflowerBlue.ToArgb(), painted.GetPixel(centre.X, centre.Y).ToArgb());
                 }
             }
