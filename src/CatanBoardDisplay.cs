@@ -33,6 +33,8 @@ namespace CatanHelper {
 
         private int probabilityCircleRadius = 0;
 
+        private static readonly Image blankImage = new Bitmap(1, 1);
+
         public CatanBoardDisplay()
             : this(new CatanBoard()) {
         }
@@ -143,7 +145,9 @@ namespace CatanHelper {
             float fontSize = 0.5f * probabilityCircleRadius ;
 
             if (probabilityTextFont != null) {
+                Font oldFont = probabilityTextFont;
                 probabilityTextFont = new Font(probabilityTextFont.FontFamily, fontSize, probabilityTextFont.Style, GraphicsUnit.Pixel);
+                oldFont.Dispose();
             }
 
             if (favorableIntersectionPen != null) {
@@ -172,7 +176,7 @@ namespace CatanHelper {
                     IBoardElement boardElement = board.BoardElements[i, j];
                     // Plain water keeps this blank 1 by 1 image, so only the background shows
                     // through.
-                    Image hexImage = new Bitmap(1, 1);
+                    Image hexImage = blankImage;
 
                     // These are exact type tests, so a subclass of either element type draws as
                     // blank.

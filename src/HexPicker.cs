@@ -46,12 +46,18 @@ namespace CatanHelper {
         }
 
         private void button1_Click(object sender, EventArgs e) {
-            // With nothing selected, ToString throws and the old probability is kept.
+            // With nothing selected, ToString throws and the old probability is kept; only a desert
+            // may close without a number.
             try {
                 theHex.Probability = int.Parse((this.comboBox_probability.SelectedItem.ToString()));
             }
             catch(Exception ex) {
                 Console.Error.WriteLine("Failed to parse probability number from combobox item:\n" + ex.Message);
+
+                if (!radioButton_desert.Checked) {
+                    MessageBox.Show("Choose a probability number for this hex.");
+                    return;
+                }
             }
 
             // Terrain is set after the probability so that a desert's 0 replaces whatever was just

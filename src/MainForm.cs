@@ -32,6 +32,7 @@ namespace CatanHelper {
                         // ShowDialog blocks until the picker closes, so the repaint below follows
                         // it.
                         pickHarbor.ShowDialog();
+                        pickHarbor.Dispose();
 
                         this.catanBoard.Invalidate();
                     }
@@ -39,6 +40,7 @@ namespace CatanHelper {
                     HexPicker pickHex = new HexPicker((LandHex)result);
 
                     pickHex.ShowDialog();
+                    pickHex.Dispose();
 
                     this.catanBoard.Invalidate();
                 }
@@ -48,8 +50,8 @@ namespace CatanHelper {
         private void button_analyzeBoard_Click(object sender, EventArgs e) {
             List<Coordinate> bestIntersections = CatanStrategizer.ChooseBestStarts(this.board);
 
-            // Element 0 holds the highest score; this needs at least one corner scoring above 0.
-            this.catanBoard.bestIntersection = bestIntersections[0];
+            // Element 0 holds the highest score; with no corner scoring above 0 nothing is outlined.
+            this.catanBoard.bestIntersection = bestIntersections.Count > 0 ? bestIntersections[0] : new Coordinate(-1, -1, 0);
 
             this.catanBoard.Invalidate();
         }

@@ -60,6 +60,21 @@ namespace CatanHelper.Tests {
 
                 Assert.InRange(display.bestIntersection.X, 0, 5);
                 Assert.InRange(display.bestIntersection.Y, 0, 5);
+
+                // An all-desert table with specific harbors scores no corner, so the outline goes.
+                for (int i = 0; i < 7; i++) {
+                    for (int j = 0; j < 7; j++) {
+                        IBoardElement element = display.GetHexFromPoint(Centre(display, i, j));
+                        if (element is LandHex) {
+                            ((LandHex)element).Type = Terrain.Desert;
+                            ((LandHex)element).Probability = 0;
+                        } else if (((WaterElement)element).isHarbor()) {
+                            ((WaterElement)element).HarborType = Harbor.Ore;
+                        }
+                    }
+                }
+                Find<Button>(form, "button_analyzeBoard").PerformClick();
+                Assert.Equal(-1, display.bestIntersection.X);
             }
         }
 
