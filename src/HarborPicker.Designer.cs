@@ -119,7 +119,7 @@ namespace CatanHelper {
             this.button_done.TabIndex = 6;
             this.button_done.Text = "Done";
             this.button_done.UseVisualStyleBackColor = true;
-            this.button_done.Click += new System.EventHandler(this.button1_Click);
+            this.button_done.Click += new System.EventHandler(this.button_done_Click);
             // 
             // HarborPicker
             // 

@@ -39,7 +39,7 @@ namespace CatanHelper {
         /// The harbor is written only here, so closing the window any other way leaves it
         /// unchanged. A state matching no resource button is saved as General.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e) {
+        private void button_done_Click(object sender, EventArgs e) {
             if(radioButton_brick.Checked) {
                 harbor.HarborType = Harbor.Brick;
             }

@@ -110,7 +110,7 @@ namespace CatanHelper {
             this.button_done.TabIndex = 7;
             this.button_done.Text = "Done";
             this.button_done.UseVisualStyleBackColor = true;
-            this.button_done.Click += new System.EventHandler(this.button1_Click);
+            this.button_done.Click += new System.EventHandler(this.button_done_Click);
             // 
             // radioButton_desert
             // 

@@ -45,7 +45,7 @@ namespace CatanHelper {
             this.comboBox_probability.SelectedItem = this.theHex.Probability.ToString();
         }
 
-        private void button1_Click(object sender, EventArgs e) {
+        private void button_done_Click(object sender, EventArgs e) {
             // With nothing selected, ToString throws and the old probability is kept; only a desert
             // may close without a number.
             try {
