@@ -31,7 +31,7 @@ namespace CatanHelper {
         private int hexHeight = 0;
         private int CropOffsetX = 0;
 
-        private int probabilityCircleRadius = 0;
+        private int probabilityCircleDiameter = 0;
 
         private static readonly Image blankImage = new Bitmap(1, 1);
 
@@ -133,16 +133,15 @@ namespace CatanHelper {
                 this.CropOffsetX = (int)((board.NumHexesPerRow() / 2) * 0.5 * this.hexWidth);
             }
 
-            // Passed as both the ellipse width and height, so this sets the circle's full size:
-            // half the smaller hex dimension.
-            this.probabilityCircleRadius = (int)(Math.Min(hexWidth, hexHeight) * 0.5);
+            // Half the smaller hex dimension.
+            this.probabilityCircleDiameter = (int)(Math.Min(hexWidth, hexHeight) * 0.5);
 
             if (this.probabilityCircleOutinePen != null) {
                 this.probabilityCircleOutinePen.Width = Math.Min(hexWidth, hexHeight) * 0.01f;
             }
 
             // Text is half the circle size; a 31 px circle gives 15.5 px text.
-            float fontSize = 0.5f * probabilityCircleRadius ;
+            float fontSize = 0.5f * probabilityCircleDiameter ;
 
             if (probabilityTextFont != null) {
                 Font oldFont = probabilityTextFont;
@@ -195,9 +194,9 @@ namespace CatanHelper {
                     // spaced.
                     y = j * (int)(hexHeight * 0.74); //Each is overlapped by 26% to make a continuous honeycomb pattern
 
-                    // Centers the circle, since the radius value is used as its diameter.
-                    circleX = x + (hexWidth - probabilityCircleRadius) / 2;
-                    circleY = y + (hexHeight - probabilityCircleRadius) / 2;
+                    // Centers the circle in the hex.
+                    circleX = x + (hexWidth - probabilityCircleDiameter) / 2;
+                    circleY = y + (hexHeight - probabilityCircleDiameter) / 2;
 
                     //Draw the Image
                     g.DrawImage(hexImage, new Rectangle(x, y, hexWidth, hexHeight));
@@ -207,8 +206,8 @@ namespace CatanHelper {
 
                         // The desert's 0 is never drawn.
                         if (land.Type != Terrain.Desert && land.Type != Terrain.Harbor) {
-                            g.FillEllipse(this.probabilityCircleBrush, circleX, circleY, probabilityCircleRadius, probabilityCircleRadius);
-                            g.DrawArc(this.probabilityCircleOutinePen, circleX, circleY, probabilityCircleRadius, probabilityCircleRadius, 0, 360);
+                            g.FillEllipse(this.probabilityCircleBrush, circleX, circleY, probabilityCircleDiameter, probabilityCircleDiameter);
+                            g.DrawArc(this.probabilityCircleOutinePen, circleX, circleY, probabilityCircleDiameter, probabilityCircleDiameter, 0, 360);
                             g.DrawString(land.Probability.ToString(), this.probabilityTextFont, this.probabilityTextBrush,new Point(circleX + 5, circleY + 5));
                         }
                     }
