@@ -20,7 +20,7 @@ namespace CatanHelper {
 
         //Drawing Objects; initialize once for efficiency
         private SolidBrush probabilityCircleBrush;
-        private Pen probabilityCircleOutinePen;
+        private Pen probabilityCircleOutlinePen;
         private SolidBrush probabilityTextBrush;
         private Font probabilityTextFont;
 
@@ -114,7 +114,7 @@ namespace CatanHelper {
 
         private void initializeDrawingObjects() {
             this.probabilityCircleBrush = new SolidBrush(Color.LightGoldenrodYellow);
-            this.probabilityCircleOutinePen = new Pen(Color.Black, 1);
+            this.probabilityCircleOutlinePen = new Pen(Color.Black, 1);
 
             this.probabilityTextBrush = new SolidBrush(Color.Black);
             this.probabilityTextFont = new Font(SystemFonts.DialogFont.FontFamily, 14, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -136,8 +136,8 @@ namespace CatanHelper {
             // Half the smaller hex dimension.
             this.probabilityCircleDiameter = (int)(Math.Min(hexWidth, hexHeight) * 0.5);
 
-            if (this.probabilityCircleOutinePen != null) {
-                this.probabilityCircleOutinePen.Width = Math.Min(hexWidth, hexHeight) * 0.01f;
+            if (this.probabilityCircleOutlinePen != null) {
+                this.probabilityCircleOutlinePen.Width = Math.Min(hexWidth, hexHeight) * 0.01f;
             }
 
             // Text is half the circle size; a 31 px circle gives 15.5 px text.
@@ -207,7 +207,7 @@ namespace CatanHelper {
                         // The desert's 0 is never drawn.
                         if (land.Type != Terrain.Desert && land.Type != Terrain.Harbor) {
                             g.FillEllipse(this.probabilityCircleBrush, circleX, circleY, probabilityCircleDiameter, probabilityCircleDiameter);
-                            g.DrawArc(this.probabilityCircleOutinePen, circleX, circleY, probabilityCircleDiameter, probabilityCircleDiameter, 0, 360);
+                            g.DrawArc(this.probabilityCircleOutlinePen, circleX, circleY, probabilityCircleDiameter, probabilityCircleDiameter, 0, 360);
                             g.DrawString(land.Probability.ToString(), this.probabilityTextFont, this.probabilityTextBrush,new Point(circleX + 5, circleY + 5));
                         }
                     }
