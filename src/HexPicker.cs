@@ -49,7 +49,7 @@ namespace CatanHelper {
             // With nothing selected, ToString throws and the old probability is kept; only a desert
             // may close without a number.
             try {
-                theHex.Probability = int.Parse((this.comboBox_probability.SelectedItem.ToString()));
+                theHex.Probability = int.Parse(this.comboBox_probability.SelectedItem.ToString());
             }
             catch(Exception ex) {
                 Console.Error.WriteLine("Failed to parse probability number from combobox item:\n" + ex.Message);

@@ -125,9 +125,7 @@ namespace CatanHelper.BoardLogic {
         public float WidthInHexes() {
             // Integer arithmetic happens before the float conversion: 6 + 1 + 6 / 2 = 10 for a 7
             // by 7 grid.
-            float width = this.boardElements.GetUpperBound(0) + 1 + this.boardElements.GetUpperBound(1) / 2;
-
-            return width;
+            return this.boardElements.GetUpperBound(0) + 1 + this.boardElements.GetUpperBound(1) / 2;
         }
 
         /// <summary>

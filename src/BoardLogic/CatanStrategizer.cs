@@ -334,47 +334,44 @@ namespace CatanHelper.BoardLogic {
         /// than an out-of-range index.
         /// </summary>
         private static Intersection calculateIntersection(IBoardElement[,] eval, Coordinate p) {
-            Intersection analyzedIntersection;
             IBoardElement[] adjacentElements = new IBoardElement[3];
 
             //Convert to (x, y) coordinates
             int X = p.X;
             int Y = p.Y;
 
-            adjacentElements[0] = (IBoardElement)eval[X, Y]; //This one is always there; the others might not
+            adjacentElements[0] = eval[X, Y]; //This one is always there; the others might not
 
             // Coordinate.I is only ever 0 or 1, so one of these branches always runs.
             if (p.I == 0) {
                 // With X and Y at most 5 from the callers, only the X - 1 check can fail, at X =
                 // 0.
                 if (X - 1 >= 0 && Y + 1 <= eval.GetUpperBound(1)) {
-                    adjacentElements[1] = (IBoardElement)eval[X - 1, Y + 1];
+                    adjacentElements[1] = eval[X - 1, Y + 1];
                 } else {
                     adjacentElements[1] = new WaterElement(Harbor.None);
                 }
 
                 if (Y + 1 <= eval.GetUpperBound(1)) {
-                    adjacentElements[2] = (IBoardElement)eval[X, Y + 1];
+                    adjacentElements[2] = eval[X, Y + 1];
                 } else {
                     adjacentElements[2] = new WaterElement(Harbor.None);
                 }
             } else if (p.I == 1) {
                 if (X + 1 <= eval.GetUpperBound(0)) {
-                    adjacentElements[1] = (IBoardElement)eval[X + 1, Y];
+                    adjacentElements[1] = eval[X + 1, Y];
                 } else {
                     adjacentElements[1] = new WaterElement(Harbor.None);
                 }
 
                 if (Y + 1 <= eval.GetUpperBound(1)) {
-                    adjacentElements[2] = (IBoardElement)eval[X, Y + 1];
+                    adjacentElements[2] = eval[X, Y + 1];
                 } else {
                     adjacentElements[2] = new WaterElement(Harbor.None);
                 }
             }
 
-            analyzedIntersection = new Intersection(adjacentElements[0], adjacentElements[1], adjacentElements[2]);
-
-            return analyzedIntersection;
+            return new Intersection(adjacentElements[0], adjacentElements[1], adjacentElements[2]);
         }
     }
 
