@@ -222,12 +222,11 @@ namespace CatanHelper {
         }
 
         /// <summary>
-        /// Places a half-hex box at a corner using the same origin as OnPaint; -1.5 hex widths
-        /// matches CropOffsetX for seven hexes. Example with 72 by 63 px hexes, corner (2, 1, 0): x
-        /// = -108 + 144 + 18 + 36 = 90, y = 93.
+        /// Places a half-hex box at a corner using the same origin as OnPaint. Example with 72 by
+        /// 63 px hexes, corner (2, 1, 0): x = -108 + 144 + 18 + 36 = 90, y = 93.
         /// </summary>
         private void outlineIntersection(Coordinate p, Graphics g) {
-            int x = (int)(-1.5 * this.hexWidth);
+            int x = -this.CropOffsetX;
             x += p.X * hexWidth + hexWidth / 4;
             x += p.Y * (hexWidth / 2);
 
